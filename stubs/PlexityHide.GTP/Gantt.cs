@@ -218,7 +218,7 @@ namespace PlexityHide.GTP
 						int x = DateScaler.TimeToX(item.Start, width);
 						int top = r * rowHeight + rowHeight * layout.TopInset / 100;
 						int bottom = (r + 1) * rowHeight - rowHeight * layout.BottomInset / 100;
-						Rectangle bar = new Rectangle(x, top, DateScaler.TimeToX(item.Stop, width) - x, bottom - top);
+						Rectangle bar;
 						using (Brush brush = layout.BrushKind == BrushKind.HatchFill ? (Brush)new HatchBrush(layout.HatchStyle, layout.Color, layout.GradientColor) : new SolidBrush(layout.Color))
 						using (Pen frame = new Pen(layout.FrameColor))
 						{
@@ -232,6 +232,7 @@ namespace PlexityHide.GTP
 							}
 							else
 							{
+								bar = new Rectangle(x, top, DateScaler.TimeToX(item.Stop, width) - x, bottom - top);
 								e.Graphics.FillRectangle(brush, bar);
 								e.Graphics.DrawRectangle(frame, bar);
 							}
