@@ -83,17 +83,17 @@ namespace Project1
 		{
 
 			GridNode gn1 = InitSpanNode(gantt1.Grid.GridStructure.RootNodes.AddNode());
-			GridNode gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
 			gn1 = InitSpanNode(gantt1.Grid.GridStructure.RootNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
 			gn1 = InitSpanNode(gantt1.Grid.GridStructure.RootNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
-			gn2 = InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
+			InitNode(gn1.SubNodes.AddNode());
 
 		}
 
