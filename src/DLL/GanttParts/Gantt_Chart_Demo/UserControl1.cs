@@ -161,17 +161,17 @@ namespace Project1
 			newti.TimeItemLayout.BottomInset = 20;
 			newti.TimeItemLayout.FrameColor = Color.Blue;
 
-			TimeItemText testt = new TimeItemText();
+			TimeItemText ttext = new TimeItemText();
 			string[] contents = new string[5] {"First", "Second", "Third", "Fourth", "Fifth"};
-			testt.Text = contents[random.Next(0, contents.Length)];
-			testt.TimeItemTextLayout = new TimeItemTextLayout();
-			testt.TimeItemTextLayout.Font = new Font("Microsoft Sans Serif",8,FontStyle.Bold);
-			testt.TimeItemTextLayout.Color = Color.Black;
-			testt.TimeItemTextLayout.HorzAlign = StringAlignment.Near;
-			testt.TimeItemTextLayout.VertAlign = StringAlignment.Center;
-			testt.TimeItemTextLayout.OutsideText = true;
-			testt.TimeItemTextLayout.ImageIndex = random.Next(0,4);
-			newti.TimeItemTexts.Add(testt);
+			ttext.Text = contents[random.Next(0, contents.Length)];
+			ttext.TimeItemTextLayout = new TimeItemTextLayout();
+			ttext.TimeItemTextLayout.Font = new Font("Microsoft Sans Serif",8,FontStyle.Bold);
+			ttext.TimeItemTextLayout.Color = Color.Black;
+			ttext.TimeItemTextLayout.HorzAlign = StringAlignment.Near;
+			ttext.TimeItemTextLayout.VertAlign = StringAlignment.Center;
+			ttext.TimeItemTextLayout.OutsideText = true;
+			ttext.TimeItemTextLayout.ImageIndex = random.Next(0,4);
+			newti.TimeItemTexts.Add(ttext);
 
 			bool bol = (prevti != null) && (random.Next(0,3) == 0);
 			if (bol)
