@@ -173,8 +173,7 @@ namespace Project1
 			ttext.TimeItemTextLayout.ImageIndex = random.Next(0,4);
 			newti.TimeItemTexts.Add(ttext);
 
-			bool bol = (prevti != null) && (random.Next(0,3) == 0);
-			if (bol)
+			if ((prevti != null) && (random.Next(0,3) == 0))
 			{
 				TimeItemLink tlink = gantt1.TimeItemLinks.AddLink(prevti, newti);
 
@@ -188,8 +187,7 @@ namespace Project1
 			ind ++;
 
 
-			bol = random.Next(2) == 1;
-			if (bol)
+			if (random.Next(2) == 1)
 			{
 				DateTime dt = newti.Stop;
 				newti = GanttRow.FromGridNode(aNode).Layers[0].AddNewTimeItem();
